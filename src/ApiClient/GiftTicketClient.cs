@@ -1,8 +1,6 @@
 using MagneticCardMakeTool.Entity;
-using MagneticCardMakeTool.Util;
 using System;
 using System.Collections.Generic;
-using MagneticCardMakeTool.Util.Log;
 using System.Data;
 using Newtonsoft.Json;
 

@@ -1,6 +1,4 @@
 using MagneticCardMakeTool.Entity;
-using MagneticCardMakeTool.Util;
-using MagneticCardMakeTool.Util.Log;
 using System;
 using System.Collections.Generic;
 using System.Data;

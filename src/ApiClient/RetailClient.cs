@@ -4,7 +4,6 @@ using System.Data;
  
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using MagneticCardMakeTool.Utility;
 namespace MagneticCardMakeTool.ApiClient
 {
       /// <summary>

@@ -1,4 +1,3 @@
-using MagneticCardMakeTool.Models.Sys;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,3 @@
-using MagneticCardMakeTool.Common;
-using MagneticCardMakeTool.Models;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
