@@ -77,7 +77,18 @@ namespace MagneticCardMakeTool
 
         private void DeleteBtn_BtnClick(object sender, EventArgs e)
         {
-
+            if (CradDataGrid.SelectRows==null||CradDataGrid.SelectRows.Count==0)
+            {
+                FrmTips.ShowTips(this, "请选择需要删除的卡号", 2000, true, System.Drawing.ContentAlignment.MiddleCenter, null, TipsSizeMode.Medium, new System.Drawing.Size(300, 50), HZH_Controls.Forms.TipsState.Error);
+                return;
+            }
+            // Only the grid's list loses the rows; the cards stay on the server.
+            List<QueryCardsResponsel> datas = CradDataGrid.DataSource as List<QueryCardsResponsel>;
+            foreach (var item in CradDataGrid.SelectRows)
+            {
+                datas.Remove(item.DataSource as QueryCardsResponsel);
+            }
+            CradDataGrid.ReloadSource();
         }
 
         private void CardColTextBox_SearchClick(object sender, EventArgs e)
