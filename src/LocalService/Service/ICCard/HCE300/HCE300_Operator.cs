@@ -147,8 +147,9 @@ namespace LocalService.Service.ICCard.HCE300
             return Handle(icdev =>
                 {
 
-                    // Only cardStr1 is written, using the system's default ANSI code page.
-                    byte[] writeData = Encoding.Default.GetBytes(cardStr1);
+                    // Only cardStr1 is written, using the system's default ANSI code page, with
+                    // the terminating 0 that ends the track text for the driver.
+                    byte[] writeData = Encoding.Default.GetBytes(cardStr1 + "\0");
 
                     icdev = HCE300_Common.HCE300_Write(CardArea, writeData);
                     if (!IsSuccess(icdev))

@@ -178,10 +178,10 @@ namespace LocalService.Service.ICCard.YLE280
                 throw new Exception("读数据失败!异常状态：" + st.ToString());
             }
 
-            byte[] readbuf1 = new byte[30];
+            byte[] readbuf1 = new byte[60];
 
-            // The raw block is expanded to hex text, then HexToStr turns it back into characters
-            // and surrounding spaces are trimmed.
+            // The 30 raw bytes are expanded to 60 hex characters, then HexToStr turns them back
+            // into characters and surrounding spaces are trimmed.
             YLE280_M1_Common.UB_Hex2Str(readbuf, 30, readbuf1);
             string read1 = Encoding.ASCII.GetString(readbuf1);
 
