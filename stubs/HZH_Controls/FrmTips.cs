@@ -29,7 +29,8 @@ namespace HZH_Controls.Forms
                 tips.Controls.Add(closeLabel);
             }
             var timer = new Timer { Interval = autoCloseTime };
-            timer.Tick += (sender, e) => { timer.Dispose(); tips.Close(); };
+            timer.Tick += (sender, e) => tips.Close();
+            tips.FormClosed += (sender, e) => timer.Dispose();
             timer.Start();
             tips.Show(owner);
             return tips;
