@@ -1,6 +1,5 @@
 using HZH_Controls.Controls;
 using HZH_Controls.Forms;
-using LocalService.Service.ICCard;
 using MagneticCardMakeTool.ApiClient;
 using System;
 using System.Collections.Generic;
@@ -93,12 +92,8 @@ namespace MagneticCardMakeTool.Tests
                 Assert.Null(server.Cards.Single(item => item.Id == "10000003").CardSn);
 
                 // The card last in the writer holds the last card's serial and number.
-                BaseCardOperator writer = CardOperatorFactory.Create("1");
-                writer.Port = "0";
-                writer.CardArea = 1;
-                writer.CardPassword = "";
                 string sn = null, id = null, rest = null;
-                writer.Read(ref sn, ref id, ref rest);
+                CardWriterTests.Writer("1").Read(ref sn, ref id, ref rest);
                 Assert.Equal(server.Cards.Single(item => item.Id == "10000004").CardSn, sn);
                 Assert.Equal("10000004", id);
             }

@@ -6,7 +6,8 @@ namespace MagneticCardMakeTool.Tests
 {
     public class CardWriterTests
     {
-        private static BaseCardOperator Writer(string writeType, string port = "0", string password = "")
+        /// <summary>A writer as the program makes one, on sector 1.</summary>
+        public static BaseCardOperator Writer(string writeType, string port = "0", string password = "")
         {
             BaseCardOperator writer = CardOperatorFactory.Create(writeType);
             writer.Port = port;
