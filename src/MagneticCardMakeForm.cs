@@ -184,11 +184,10 @@ namespace MagneticCardMakeTool
             string sector = ConfigUtil.GetAppSettingValue("sector");
             string port = ConfigUtil.GetAppSettingValue("port");
             VipClient client= new VipClient();
-            // This call is outside the try block, so an exception here is not turned into errmsg
-            // and reaches the caller.
-            string cardsn = client.GetRandomSn();
             try
             {
+                // A failure here, such as a network error, becomes the row's failure text too.
+                string cardsn = client.GetRandomSn();
                 LocalService.Service.ICCard.BaseCardOperator cardOperator = LocalService.Service.ICCard.CardOperatorFactory.Create(writeType);
                 cardOperator.CardPassword = "";
                 cardOperator.Port = port;

@@ -103,8 +103,8 @@ namespace MagneticCardMakeTool
             this.PortGroupBox.Controls.Add(this.ucRadioButton10);
             this.PortGroupBox.Controls.Add(this.ucRadioButton11);
             this.PortGroupBox.Controls.Add(this.ucRadioButton13);
-            this.PortGroupBox.Controls.Add(this.ucRadioButton15);
             this.PortGroupBox.Controls.Add(this.ucRadioButton14);
+            this.PortGroupBox.Controls.Add(this.ucRadioButton15);
             this.PortGroupBox.Location = new System.Drawing.Point(15, 20);
             this.PortGroupBox.Name = "PortGroupBox";
             this.PortGroupBox.Size = new System.Drawing.Size(508, 123);
@@ -168,7 +168,7 @@ namespace MagneticCardMakeTool
             this.ucRadioButton14.Name = "ucRadioButton14";
             this.ucRadioButton14.Size = new System.Drawing.Size(209, 30);
             this.ucRadioButton14.TabIndex = 6;
-            this.ucRadioButton14.Tag = "5";
+            this.ucRadioButton14.Tag = "4";
             this.ucRadioButton14.TextValue = "COM5";
             this.ucRadioButton14.CheckedChangeEvent += new System.EventHandler(this.ucRadioPortButton_CheckedChangeEvent);
             // 
@@ -180,7 +180,7 @@ namespace MagneticCardMakeTool
             this.ucRadioButton15.Name = "ucRadioButton15";
             this.ucRadioButton15.Size = new System.Drawing.Size(209, 30);
             this.ucRadioButton15.TabIndex = 7;
-            this.ucRadioButton15.Tag = "4";
+            this.ucRadioButton15.Tag = "5";
             this.ucRadioButton15.TextValue = "USB";
             this.ucRadioButton15.CheckedChangeEvent += new System.EventHandler(this.ucRadioPortButton_CheckedChangeEvent);
             // 

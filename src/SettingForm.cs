@@ -97,7 +97,7 @@ namespace MagneticCardMakeTool
             if (!string.IsNullOrEmpty(port))
             {
                 // Port Tags equal their position in PortGroupBox.Controls, which is set by the Add
-                // order rather than the field names: USB has Tag 4 and is added fifth, at index 4.
+                // order: COM1 to COM5 have Tags 0 to 4, and USB, added last, has Tag 5.
                 var radiobutton = PortGroupBox.Controls[int.Parse(port)] as HZH_Controls.Controls.UCRadioButton;
                 if (radiobutton != null) radiobutton.Checked = true;
             }

@@ -100,21 +100,30 @@ namespace MagneticCardMakeTool.Tests
         }
 
         [Fact]
-        public void ACardTheServerRefusesShowsItsMessageAndIsNotRetriedWhenDeclined()
+        public void ACardTheServerRefusesOrCannotServeShowsWhyAndIsNotRetriedWhenDeclined()
         {
             var server = TestProgram.StartWithBackEnd("1");
             using (var form = OpenMainWindow())
             {
                 var cards = Query(form);
                 server.Cards.RemoveAll(card => card.Id == "10000003");
-                string question = null;
-                TestProgram.WhenShown<FrmDialog>(dialog => { question = dialog.Controls.OfType<Label>().Single().Text; dialog.Close(); });
+                var questions = new List<string>();
+                Action declineRetry = () => TestProgram.WhenShown<FrmDialog>(dialog => { questions.Add(dialog.Controls.OfType<Label>().Single().Text); dialog.Close(); });
 
+                declineRetry();
                 CheckRows(form, 1);
                 TestProgram.Click(TestProgram.Field<UCBtnExt>(form, "BatchMakeCardBtn"));
 
-                Assert.Equal("[10000003]制卡失败，是否重试", question);
                 Assert.Equal("制卡失败：卡号不存在：10000003", cards[1].WriteResult);
+
+                // With the server gone, not even a serial can be had.
+                server.Dispose();
+                declineRetry();
+                TestProgram.Click(TestProgram.Field<UCBtnExt>(form, "BatchMakeCardBtn"));
+
+                Assert.Equal(new[] { "[10000003]制卡失败，是否重试", "[10000003]制卡失败，是否重试" }, questions);
+                Assert.StartsWith("制卡失败：", cards[1].WriteResult);
+                Assert.NotEqual("制卡失败：卡号不存在：10000003", cards[1].WriteResult);
             }
         }
 

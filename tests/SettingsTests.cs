@@ -17,7 +17,7 @@ namespace MagneticCardMakeTool.Tests
                 form.Show();
                 TestProgram.Field<UCTextBoxEx>(form, "UrlTextBox").InputText = "http://127.0.0.1:8090/index.html";
                 TestProgram.Click(TestProgram.Field<UCRadioButton>(form, "ucRadioButton7"));
-                TestProgram.Click(TestProgram.Field<UCRadioButton>(form, "ucRadioButton15"));
+                TestProgram.Click(TestProgram.Field<UCRadioButton>(form, "ucRadioButton14"));
                 TestProgram.Field<NumericUpDown>(form, "SectorNumeric").Value = 3;
                 TestProgram.Click(TestProgram.Field<UCBtnExt>(form, "OKBtn"));
                 Assert.True(form.IsDisposed);
@@ -34,7 +34,7 @@ namespace MagneticCardMakeTool.Tests
                 form.Show();
                 Assert.Equal("http://127.0.0.1:8090/Wcf/Shop/ShopWCFService.svc", TestProgram.Field<UCTextBoxEx>(form, "UrlTextBox").InputText);
                 Assert.True(TestProgram.Field<UCRadioButton>(form, "ucRadioButton7").Checked);
-                Assert.True(TestProgram.Field<UCRadioButton>(form, "ucRadioButton15").Checked);
+                Assert.True(TestProgram.Field<UCRadioButton>(form, "ucRadioButton14").Checked);
                 Assert.Equal(3, TestProgram.Field<NumericUpDown>(form, "SectorNumeric").Value);
             }
         }
@@ -49,6 +49,11 @@ namespace MagneticCardMakeTool.Tests
             TestProgram.Start();
 
             Assert.Equal("http://127.0.0.1:8091", ClientGlobal.BaseAddress);
+
+            // A service address without a "/wcf" path still gives its site.
+            ConfigUtil.SetWcfConfig("http://127.0.0.1:8094/shop_wcf/ShopWCFService.svc");
+            TestProgram.Start();
+            Assert.Equal("http://127.0.0.1:8094", ClientGlobal.BaseAddress);
         }
 
         [Fact]

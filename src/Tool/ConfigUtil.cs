@@ -143,8 +143,9 @@ namespace MagneticCardMakeTool.Tool
         public static string GetApiBaseAddress()
         {
             string url = GetAppSettingValue("url");
+            // An address without a "/wcf" path (the "_wcf" and ".svc" forms) gives its site.
             if (!string.IsNullOrEmpty(url))
-                return url.Substring(0, url.ToLower().IndexOf("/wcf"));
+                return url.ToLower().IndexOf("/wcf") < 0 ? new Uri(url).GetLeftPart(UriPartial.Authority) : url.Substring(0, url.ToLower().IndexOf("/wcf"));
 
             return string.Empty;
         }
