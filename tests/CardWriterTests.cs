@@ -19,6 +19,7 @@ namespace MagneticCardMakeTool.Tests
         [Theory]
         [InlineData("1", "")]
         [InlineData("3", "ffffff")]
+        [InlineData("3", "000000ffffff")]
         [InlineData("5", "")]
         [InlineData("8", "")]
         public void WhatIsWrittenIsReadBack(string writeType, string password)
@@ -42,6 +43,25 @@ namespace MagneticCardMakeTool.Tests
         {
             Assert.Equal("不支持的写卡器类型：9", Assert.Throws<Exception>(() => CardOperatorFactory.Create("9")).Message);
             Assert.Equal("串口错误", Assert.Throws<Exception>(() => Writer("7", "9").Write("A", "B", "")).Message);
+        }
+
+        [Fact]
+        public void TheYle280ReaderIsClosedAlsoWhenTheCardsKeyIsRefused()
+        {
+            Assert.True(Writer("1", password: "123456123456").Sendout("A", "B", ""));
+            try
+            {
+                Assert.StartsWith("IC卡密码校验错误!", Assert.Throws<Exception>(() => Writer("5", password: "000000000000").Clear()).Message);
+            }
+            finally
+            {
+                Assert.True(Writer("1", password: "123456123456").Clear());
+            }
+
+            string str1 = null, str2 = null, str3 = null;
+            Assert.True(Writer("5").Write("", "B", ""));
+            Assert.True(Writer("5").Read(ref str1, ref str2, ref str3));
+            Assert.Equal("B", str2);
         }
     }
 }

@@ -248,7 +248,7 @@ int HCE300_Close(void)
     return 0;
 }
 
-/* The track as hex text filling the caller's 250-byte buffer. */
+/* The track's text as hex; the rest of the caller's 250-byte buffer is left as it was. */
 int HCE300_Read(int track, unsigned char *data)
 {
     if (!opened)
@@ -256,7 +256,7 @@ int HCE300_Read(int track, unsigned char *data)
     if (track < 1 || track > 3)
         return -13;
     load();
-    bytes_to_text(card.tracks[track - 1], data, TRACK_SIZE);
+    bytes_to_text(card.tracks[track - 1], data, (int)strnlen((const char *)card.tracks[track - 1], TRACK_SIZE));
     return 0;
 }
 
@@ -276,12 +276,12 @@ int HCE300_Write(int track, const unsigned char *data)
 
 /* ---- YLE280.dll: RF reader, M1 card ---- */
 
-int YLE280_Open(int port) { (void)port; opened = 1; return 0; }
+int YLE280_Open(int port) { (void)port; if (opened) return 1; opened = 1; return 0; }
 int YLE280_Close(void) { opened = 0; return 0; }
 int YLE280_PlayBuzzer(int time) { (void)time; return 0; }
 int YLE280_ReadBlock(int block, unsigned char *data, int mode) { (void)mode; return read_block(block, data); }
 int YLE280_WriteBlock(int block, const unsigned char *data, int mode) { (void)mode; return write_block(block, data); }
-int YLE280_HaltCard(void) { selected = 0; authed_sector = -1; return 0; }
+int YLE280_HaltCard(void) { if (!selected) return 1; selected = 0; authed_sector = -1; return 0; }
 
 int YLE280_GetSerialNo(unsigned char *serial_no)
 {

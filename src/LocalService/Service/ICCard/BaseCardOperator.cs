@@ -40,12 +40,11 @@ namespace LocalService.Service.ICCard
             byte[] returnBytes = new byte[hexString.Length / 2];
             for (int i = 0; i < returnBytes.Length; i++)
             {
-                // Each pair of hex digits becomes one character code, e.g. "41" gives 65, which is
-                // "A".
-                int len = Convert.ToInt32(hexString.Substring(i * 2, 2), 16);
-                string strVaule = char.ConvertFromUtf32(len);
-                str += strVaule;
+                // Each pair of hex digits becomes one byte, e.g. "41" gives 65, and the bytes are
+                // read back with the code page StrToHex wrote them in, so "41" is "A".
+                returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
             }
+            str = Encoding.Default.GetString(returnBytes);
 
             // The text ends at the first NUL, which drops the zero padding StrToHex adds, e.g.
             // "4142" followed by zeros gives "AB".
@@ -92,12 +91,12 @@ namespace LocalService.Service.ICCard
         {
             for (int j = 0; j < str.Length; j++)
             {
-                if (str[j] < '0' || str[j] > 'f')
+                if (!Uri.IsHexDigit(str[j]))
                 {
                     return 1;
                 }
             }
-            if (str.Length != 6)
+            if (str.Length != 6 && str.Length != 12)
             {
                 return 2;
             }

@@ -127,9 +127,9 @@ namespace LocalService.Service.ICCard.HCE300
                     {
                         throw new Exception("读卡失败," + Message);
                     }
-                    // All 250 bytes are decoded, including any trailing zero bytes the device left
-                    // unused.
-                    string s = Encoding.ASCII.GetString(writeData);
+                    // The zero bytes that the device left unused after the hex text are dropped
+                    // before decoding.
+                    string s = Encoding.ASCII.GetString(writeData).TrimEnd('\0');
                     str1 = HexToStr(s);
                     return true;
                 });

@@ -171,7 +171,7 @@ namespace LocalService.Service.ICCard.MHICFunc
             {
                 throw new Exception("读卡密码不符合规则，密码必须在0 ~ 9, a ~ f范围内。");
             }
-            // StringHex returns 2 when the password is not 6 characters long.
+            // StringHex returns 2 when the password is neither 6 nor 12 characters long.
             if (sh == 2)
             {
                 throw new Exception("明华RD-EB密码必须设置6位。");
@@ -181,9 +181,14 @@ namespace LocalService.Service.ICCard.MHICFunc
             {
                 Auth(icdev, CardPassword);
                 // Fields are joined with '%' to match the split in Read, and 48 bytes are written
-                // from address 32.
+                // from address 32: shorter text is padded with zeros, longer text is refused.
                 string datastr = cardStr1 + '%' + cardStr2 + '%' + cardStr3;
                 byte[] sendbuf = Encoding.Default.GetBytes(datastr);
+                if (sendbuf.Length > 48)
+                {
+                    throw new Exception("数据长度超过48字节");
+                }
+                Array.Resize(ref sendbuf, 48);
                 if (MH_RDEB_Common.swr_4442(icdev, 32, 48, sendbuf) != 0)
                 {
                     throw new Exception("写数据错误");

@@ -62,7 +62,7 @@ namespace LocalService.Service.ICCard.YLE280
 
                     //字母与数字正则
                     int sh = StringHex(CardPassword);
-                    // StringHex returns 1 when the password holds characters outside 0-9 and a-f.
+                    // StringHex returns 1 when the password holds characters that are not hex digits.
                     if (sh == 1)
                     {
                         throw new Exception("读卡密码不符合规则，密码必须在0 ~ 9, a ~ f范围内。");
@@ -117,10 +117,8 @@ namespace LocalService.Service.ICCard.YLE280
             finally
             {
                 // 读卡完成，关闭设备
-                if (YLE280_M1_Common.YLE280_HaltCard() == 0)
-                {
-                    int st = YLE280_M1_Common.YLE280_Close();
-                }
+                YLE280_M1_Common.YLE280_HaltCard();
+                YLE280_M1_Common.YLE280_Close();
             }
             return false;
         }
@@ -149,10 +147,8 @@ namespace LocalService.Service.ICCard.YLE280
             finally
             {
                 // 写卡完成，关闭设备
-                if (YLE280_M1_Common.YLE280_HaltCard() == 0)
-                {
-                    int st = YLE280_M1_Common.YLE280_Close();
-                }
+                YLE280_M1_Common.YLE280_HaltCard();
+                YLE280_M1_Common.YLE280_Close();
             }
             return false;
 
@@ -197,8 +193,10 @@ namespace LocalService.Service.ICCard.YLE280
         {
 
             value = value == null ? "" : value;
-            // Text is trimmed and encoded with the system code page before writing.
+            // Text is trimmed and encoded with the system code page, then padded with zeros to
+            // the 16 bytes of a block, before writing.
             byte[] Sendtype = Encoding.Default.GetBytes(value.Trim());
+            Array.Resize(ref Sendtype, Math.Max(Sendtype.Length, 16));
 
             st = YLE280_M1_Common.YLE280_WriteBlock(CardArea, Sendtype, 0);	//写数据
             if (st != 0)
