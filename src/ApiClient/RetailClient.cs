@@ -317,12 +317,11 @@ namespace MagneticCardMakeTool.ApiClient
           public String IsExistRetailId(String sheetId, Double Amount, String VipId)
           {
       string baseAddress = ClientGlobal.BaseAddress;
-      // Amount is a Double, so both the concatenation and string.Format render it with the current
-      // thread culture. For 12.5 that is "12.5", or "12,5" under a culture that uses a decimal
-      // comma. The signed text and the URL always match each other, but the text the server
-      // receives depends on the machine's culture.
-      string sign = SignHelper.Sign("" + "sheetId=" + sheetId + "&" + "Amount=" + Amount + "&" + "VipId=" + VipId);
-      string url = string.Format("{0}/posapi/Retail/IsExistRetailId?sheetId={1}&Amount={2}&VipId={3}&sign={4}", baseAddress, sheetId, Amount, VipId, sign);
+      // Amount is a Double, rendered with the invariant culture in both the signed text and the
+      // URL, so 12.5 is "12.5" whatever the machine's culture.
+      string amount = Amount.ToString(System.Globalization.CultureInfo.InvariantCulture);
+      string sign = SignHelper.Sign("" + "sheetId=" + sheetId + "&" + "Amount=" + amount + "&" + "VipId=" + VipId);
+      string url = string.Format("{0}/posapi/Retail/IsExistRetailId?sheetId={1}&Amount={2}&VipId={3}&sign={4}", baseAddress, sheetId, amount, VipId, sign);
       string responseText = HttpUtility.Get(url);
       var setting = new JsonSerializerSettings { FloatParseHandling = FloatParseHandling.Decimal };
       var result = JsonConvert.DeserializeObject<ApiResponse<String>>(responseText, setting);
@@ -444,7 +443,7 @@ namespace MagneticCardMakeTool.ApiClient
           {
       string baseAddress = ClientGlobal.BaseAddress;
       string sign = SignHelper.Sign("" + "branchId=" + branchId + "&" + "operId=" + operId + "&" + "beginDate=" + beginDate + "&" + "endDate=" + endDate + "&" + "filter=" + filter);
-      string url = string.Format("{0}/posapi/Retail/GetBranchConvenceServiceList?branchId={1}&operId={2}&beginDate={3}&endDate={4}&filter={5}&sign={6}", baseAddress, branchId, operId, beginDate, endDate, filter, sign);
+      string url = string.Format("{0}/posapi/Retail/GetBranchConvenceServiceList?branchId={1}&operId={2}&beginDate={3}&endDate={4}&filter={5}&sign={6}", baseAddress, branchId, operId, System.Net.WebUtility.UrlEncode(beginDate), System.Net.WebUtility.UrlEncode(endDate), System.Net.WebUtility.UrlEncode(filter), sign);
       string responseText = HttpUtility.Get(url);
       var setting = new JsonSerializerSettings { FloatParseHandling = FloatParseHandling.Decimal };
       var result = JsonConvert.DeserializeObject<ApiResponse<DataTable>>(responseText, setting);

@@ -168,7 +168,7 @@ namespace MagneticCardMakeTool.ApiClient
         {
             string BaseAddress = ClientGlobal.BaseAddress;
             string sign = SignHelper.Sign(string.Format("{0}templateId={1}&templateName={2}", "", templateId, templateName));
-            string url = string.Format("{0}/posapi/Sheet/GetEnquiryTemplate?templateId={1}&templateName={2}&sign={3}", BaseAddress, templateId, templateName, sign);
+            string url = string.Format("{0}/posapi/Sheet/GetEnquiryTemplate?templateId={1}&templateName={2}&sign={3}", BaseAddress, templateId, System.Net.WebUtility.UrlEncode(templateName), sign);
 
             var result = HttpUtility.Get(url, 30000);
 
@@ -932,7 +932,7 @@ namespace MagneticCardMakeTool.ApiClient
         {
             string BaseAddress = ClientGlobal.BaseAddress;
             string sign = SignHelper.Sign(string.Format("{0}sqlColumns={1}&sqlFromTables={2}&sqlWhere={3}", "", sqlColumns, sqlFromTables, sqlWhere));
-            string url = string.Format("{0}/posapi/Sheet/GetTableBySql?sqlColumns={1}&sqlFromTables={2}&sqlWhere={3}&sign={4}", BaseAddress, sqlColumns, sqlFromTables, sqlWhere, sign);
+            string url = string.Format("{0}/posapi/Sheet/GetTableBySql?sqlColumns={1}&sqlFromTables={2}&sqlWhere={3}&sign={4}", BaseAddress, System.Net.WebUtility.UrlEncode(sqlColumns), System.Net.WebUtility.UrlEncode(sqlFromTables), System.Net.WebUtility.UrlEncode(sqlWhere), sign);
 
             var result = HttpUtility.Get(url, 30000);
 
@@ -1192,7 +1192,7 @@ namespace MagneticCardMakeTool.ApiClient
         {
             string BaseAddress = ClientGlobal.BaseAddress;
             string sign = SignHelper.Sign(string.Format("{0}operId={1}&operBranchId={2}&BranchId={3}&sheetType={4}&CustomerId={5}&CustomerName={6}&Mobile={7}&SuperGrantFlag={8}", "", operId, operBranchId, BranchId, sheetType, CustomerId, CustomerName, Mobile, SuperGrantFlag));
-            string url = string.Format("{0}/posapi/Sheet/GetCustomerListByParam?operId={1}&operBranchId={2}&BranchId={3}&sheetType={4}&CustomerId={5}&CustomerName={6}&Mobile={7}&SuperGrantFlag={8}&sign={9}", BaseAddress, operId, operBranchId, BranchId, sheetType, CustomerId, CustomerName, Mobile, SuperGrantFlag, sign);
+            string url = string.Format("{0}/posapi/Sheet/GetCustomerListByParam?operId={1}&operBranchId={2}&BranchId={3}&sheetType={4}&CustomerId={5}&CustomerName={6}&Mobile={7}&SuperGrantFlag={8}&sign={9}", BaseAddress, operId, operBranchId, BranchId, sheetType, CustomerId, System.Net.WebUtility.UrlEncode(CustomerName), Mobile, SuperGrantFlag, sign);
 
             var result = HttpUtility.Get(url, 30000);
 

@@ -16,7 +16,7 @@ namespace MagneticCardMakeTool.ApiClient
 			// Both parameters are signed in the same order they appear in the URL below, so the
 			// two strings must change together.
 			var sign = SignHelper.Sign($"selectBranchId={selectBranchId}&selectBranchName={selectBranchName}");
-			var url = $"{baseAddress}/posapi/Supplier/GetSupplier?selectBranchId={selectBranchId}&selectBranchName={selectBranchName}&sign={sign}";
+			var url = $"{baseAddress}/posapi/Supplier/GetSupplier?selectBranchId={selectBranchId}&selectBranchName={System.Net.WebUtility.UrlEncode(selectBranchName)}&sign={sign}";
 			var result = HttpUtility.Get(url, 30000);
 			var setting = new JsonSerializerSettings { FloatParseHandling = FloatParseHandling.Decimal };
 			var apiResponse = JsonConvert.DeserializeObject<ApiResponse<DataTable>>(result, setting);

@@ -710,7 +710,7 @@ namespace MagneticCardMakeTool.ApiClient
             // Seven parameters are signed in this exact order. Empty filters are still sent as
             // empty values so the names stay in the signed string.
             var temp = SignHelper.Sign($@"vipId={vipId}&branchId={branchId}&vipClsId={vipClsId}&integral={integral}&strWhere={strWhere}&itemBrandId={itemBrandId}&itemClsId={itemClsId}");
-            url = $@"{url}/posapi/Vip/GetGiftByIntegralExchange?vipId={vipId}&branchId={branchId}&vipClsId={vipClsId}&integral={integral}&strWhere={strWhere}&itemBrandId={itemBrandId}&itemClsId={itemClsId}&sign={temp}";
+            url = $@"{url}/posapi/Vip/GetGiftByIntegralExchange?vipId={vipId}&branchId={branchId}&vipClsId={vipClsId}&integral={integral}&strWhere={System.Net.WebUtility.UrlEncode(strWhere)}&itemBrandId={itemBrandId}&itemClsId={itemClsId}&sign={temp}";
             var result = HttpUtility.Get(url);
             var jsonSetting = new JsonSerializerSettings
             {
@@ -833,7 +833,7 @@ namespace MagneticCardMakeTool.ApiClient
             // Per the summary, one key matches card number, staff number, mobile or name, so
             // several members can come back.
             var temp = SignHelper.Sign($@"key={key}");
-            url = $@"{url}/posapi/Vip/GetVipByInputStr?key={key}&sign={temp}";
+            url = $@"{url}/posapi/Vip/GetVipByInputStr?key={System.Net.WebUtility.UrlEncode(key)}&sign={temp}";
             var result = HttpUtility.Get(url);
             var jsonSetting = new JsonSerializerSettings
             {
@@ -1070,9 +1070,10 @@ namespace MagneticCardMakeTool.ApiClient
         public DataSet GetVipList(String where)
         {
             String url = ClientGlobal.BaseAddress;
-            // The where text is signed and sent as given, so it must be identical in both strings.
+            // The where text is signed as given and sent URL-encoded, so the server decodes the
+            // same text that was signed.
             var temp = SignHelper.Sign($@"where={where}");
-            url = $@"{url}/posapi/Vip/GetVipList?where={where}&sign={temp}";
+            url = $@"{url}/posapi/Vip/GetVipList?where={System.Net.WebUtility.UrlEncode(where)}&sign={temp}";
             var result = HttpUtility.Get(url);
             var jsonSetting = new JsonSerializerSettings
             {
