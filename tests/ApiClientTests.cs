@@ -2,6 +2,7 @@ using MagneticCardMakeTool.ApiClient;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace MagneticCardMakeTool.Tests
@@ -9,7 +10,7 @@ namespace MagneticCardMakeTool.Tests
     public class ApiClientTests
     {
         [Fact]
-        public void AWhereConditionReachesTheServerAsGivenAndSigned()
+        public async Task AWhereConditionReachesTheServerAsGivenAndSigned()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -32,7 +33,7 @@ namespace MagneticCardMakeTool.Tests
 
                 new VipClient().GetVipList(where);
 
-                Assert.Equal(new[] { where, SignHelper.Sign("where=" + where) }, request.Result);
+                Assert.Equal(new[] { where, SignHelper.Sign("where=" + where) }, await request);
             }
         }
     }
