@@ -1,6 +1,5 @@
 using MagneticCardMakeTool.ApiClient;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using Xunit;
@@ -12,10 +11,7 @@ namespace MagneticCardMakeTool.Tests
         [Fact]
         public async Task AWhereConditionReachesTheServerAsGivenAndSigned()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = TestProgram.FreePort();
             using (var listener = new HttpListener())
             {
                 listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));

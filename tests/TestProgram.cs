@@ -40,10 +40,7 @@ namespace MagneticCardMakeTool.Tests
         public static BackEndServer StartWithBackEnd(string writeType = "1")
         {
             server?.Dispose();
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = FreePort();
             server = new BackEndServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
             server.Start(port);
             Start();
@@ -53,6 +50,16 @@ namespace MagneticCardMakeTool.Tests
             Tool.ConfigUtil.SetSectorConfig("1");
             Start();
             return server;
+        }
+
+        /// <summary>A loopback port that nothing listens on now.</summary>
+        public static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         /// <summary>Runs act on the first form of type T that shows, also inside a modal loop.</summary>

@@ -145,7 +145,10 @@ namespace MagneticCardMakeTool.Tool
             string url = GetAppSettingValue("url");
             // An address without a "/wcf" path (the "_wcf" and ".svc" forms) gives its site.
             if (!string.IsNullOrEmpty(url))
-                return url.ToLower().IndexOf("/wcf") < 0 ? new Uri(url).GetLeftPart(UriPartial.Authority) : url.Substring(0, url.ToLower().IndexOf("/wcf"));
+            {
+                int wcfIndex = url.ToLower().IndexOf("/wcf");
+                return wcfIndex < 0 ? new Uri(url).GetLeftPart(UriPartial.Authority) : url.Substring(0, wcfIndex);
+            }
 
             return string.Empty;
         }
