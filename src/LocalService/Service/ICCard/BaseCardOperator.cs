@@ -12,7 +12,7 @@ namespace LocalService.Service.ICCard
         public string Port;
         public int CardArea;
         public string CardPassword;
-        private bool gd = false;
+        private bool isBeep = false;
 
         /// <summary>
         /// 读卡
@@ -51,7 +51,7 @@ namespace LocalService.Service.ICCard
             int stringIndex = str.IndexOf('\0');
             if (stringIndex >= 0)
             {
-                str=str.Substring(0,str.IndexOf('\0'));
+                str=str.Substring(0,stringIndex);
             }
             return str;
         }
@@ -133,8 +133,8 @@ namespace LocalService.Service.ICCard
         public bool IsBeep
         {
             // Read only by the reader session, before it searches for a card.
-            get => gd;
-            set => gd = value;
+            get => isBeep;
+            set => isBeep = value;
         }
     }
 }

@@ -90,7 +90,6 @@ namespace LocalService.Service.ICCard.HCE300
 
             try
             {
-                byte[] bytBuff = new byte[30];
                 // Only 0 passes IsSuccess, so func is always called with icdev equal to 0.
                 icdev = HCE300_Common.HCE300_Open(iPortNum);
                 if (!IsSuccess(icdev))
@@ -121,15 +120,15 @@ namespace LocalService.Service.ICCard.HCE300
 
             var res = Handle(icdev =>
                 {
-                    Byte[] writeData = new Byte[250];
-                    int result = HCE300_Common.HCE300_Read(CardArea, writeData);
+                    Byte[] readData = new Byte[250];
+                    int result = HCE300_Common.HCE300_Read(CardArea, readData);
                     if (!IsSuccess(result))
                     {
                         throw new Exception("读卡失败," + Message);
                     }
                     // The zero bytes that the device left unused after the hex text are dropped
                     // before decoding.
-                    string s = Encoding.ASCII.GetString(writeData).TrimEnd('\0');
+                    string s = Encoding.ASCII.GetString(readData).TrimEnd('\0');
                     str1 = HexToStr(s);
                     return true;
                 });

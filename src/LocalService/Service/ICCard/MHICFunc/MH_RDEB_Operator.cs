@@ -104,7 +104,7 @@ namespace LocalService.Service.ICCard.MHICFunc
             string str1 = string.Empty;
             string str2 = string.Empty;
             string str3 = string.Empty;
-            bool flat = Handle(icdev =>
+            bool success = Handle(icdev =>
             {
                 byte[] recbuf = new byte[48];
                 // Reads 48 bytes starting at card address 32, the same area Write and Clear use.
@@ -155,7 +155,7 @@ namespace LocalService.Service.ICCard.MHICFunc
             cardStr1 = str1;
             cardStr2 = str2;
             cardStr3 = str3;
-            return flat;
+            return success;
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace LocalService.Service.ICCard.MTICFunc
             {
                 byte[] RTVer = new byte[30];
                 short RTVerRes = MT_Common.lib_ver(RTVer);
-                if ((RTVerRes) != 0)
+                if (RTVerRes != 0)
                 {
                     throw new Exception("读取软件版本号!");
                 }
@@ -83,10 +83,8 @@ namespace LocalService.Service.ICCard.MTICFunc
         /// </summary>
         private void Auth(int icdev, string password)
         {
-            byte[] strKey = new byte[17];
+            byte[] strKey = Encoding.ASCII.GetBytes("ffffffffffff");
             byte[] mKey = new byte[7];
-
-            strKey = Encoding.ASCII.GetBytes("ffffffffffff");
             MT_Common.a_hex(strKey, mKey, 12);
             MT_Common.rf_load_key(icdev, 0, CardArea, mKey);
             
@@ -102,11 +100,10 @@ namespace LocalService.Service.ICCard.MTICFunc
                 Mifareone.rf_anticoll(icdev, 0, out Snr);
                 Mifareone.rf_select(icdev, Snr, out Size);
                 
-                byte[] keystr1 = new byte[17];
                 byte[] keyval1 = new byte[7];
                 // Only the first 12 characters are converted, so password must hold at least 12
                 // hex digits.
-                keystr1 = Encoding.ASCII.GetBytes(password);
+                byte[] keystr1 = Encoding.ASCII.GetBytes(password);
                 MT_Common.a_hex(keystr1, keyval1, 12);
                 if (MT_Common.rf_load_key(icdev, 0, CardArea, keyval1) != 0)
                 {
@@ -202,7 +199,7 @@ namespace LocalService.Service.ICCard.MTICFunc
             string str3 = string.Empty;
             // The ref arguments are set only after Handle returns. If it throws, the caller's
             // values stay unchanged.
-            var rep=Handle((icdev) =>
+            var success=Handle((icdev) =>
             {
                 Auth(icdev, CardPassword);
 
@@ -217,7 +214,7 @@ namespace LocalService.Service.ICCard.MTICFunc
             cardStr1 = str1;
             cardStr2 = str2;
             cardStr3 = str3;
-            return rep; 
+            return success; 
         }
 
         public override bool Write(string cardStr1, string cardStr2, string cardStr3)

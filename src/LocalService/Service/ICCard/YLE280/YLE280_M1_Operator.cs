@@ -34,10 +34,10 @@ namespace LocalService.Service.ICCard.YLE280
                 }
 
                 byte[] cardtype = new byte[10];
-                int count = YLE280_M1_Common.YLE280_SelectCard(cardtype);
-                if (count != 0)
+                int selectStatus = YLE280_M1_Common.YLE280_SelectCard(cardtype);
+                if (selectStatus != 0)
                 {
-                    throw new Exception("选择卡类型失败!异常状态：" + count.ToString());
+                    throw new Exception("选择卡类型失败!异常状态：" + selectStatus.ToString());
                 }
 
                 //读写卡器响声,1：嘟一次，2：嘟两次，10：声音长度
@@ -163,12 +163,12 @@ namespace LocalService.Service.ICCard.YLE280
         /// <summary>
         /// 读卡
         /// </summary>
-        /// <param name="cardArea"></param>
+        /// <param name="block"></param>
         /// <returns></returns>
-        private string ReadBlock(int cardArea)
+        private string ReadBlock(int block)
         {
             byte[] readbuf = new byte[30];
-            int st = YLE280_M1_Common.YLE280_ReadBlock(cardArea, readbuf, 0);
+            int st = YLE280_M1_Common.YLE280_ReadBlock(block, readbuf, 0);
             if (st != 0)
             {
                 throw new Exception("读数据失败!异常状态：" + st.ToString());
@@ -187,18 +187,18 @@ namespace LocalService.Service.ICCard.YLE280
         /// <summary>
         /// 写卡
         /// </summary>
-        /// <param name="CardArea"></param>
+        /// <param name="block"></param>
         /// <param name="value"></param>
-        private bool WriteBlock(int CardArea, string value)
+        private bool WriteBlock(int block, string value)
         {
 
             value = value == null ? "" : value;
             // Text is trimmed and encoded with the system code page, then padded with zeros to
             // the 16 bytes of a block, before writing.
-            byte[] Sendtype = Encoding.Default.GetBytes(value.Trim());
-            Array.Resize(ref Sendtype, Math.Max(Sendtype.Length, 16));
+            byte[] sendbuf = Encoding.Default.GetBytes(value.Trim());
+            Array.Resize(ref sendbuf, Math.Max(sendbuf.Length, 16));
 
-            st = YLE280_M1_Common.YLE280_WriteBlock(CardArea, Sendtype, 0);	//写数据
+            st = YLE280_M1_Common.YLE280_WriteBlock(block, sendbuf, 0);	//写数据
             if (st != 0)
             {
                 throw new Exception("写数据错误异常状态：" + st.ToString());
