@@ -26,7 +26,7 @@ namespace MagneticCardMakeTool
             this.CardColTextBox = new HZH_Controls.Controls.UCTextBoxEx();
             this.label2 = new System.Windows.Forms.Label();
             this.CardColLable = new System.Windows.Forms.Label();
-            this.CradDataGrid = new HZH_Controls.Controls.UCDataGridView();
+            this.CardDataGrid = new HZH_Controls.Controls.UCDataGridView();
             this.SettingBtn = new System.Windows.Forms.Panel();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.groupBox1.SuspendLayout();
@@ -298,25 +298,25 @@ namespace MagneticCardMakeTool
             this.CardColLable.TabIndex = 0;
             this.CardColLable.Text = "卡类别";
             // 
-            // CradDataGrid
+            // CardDataGrid
             // 
-            this.CradDataGrid.BackColor = System.Drawing.Color.White;
-            this.CradDataGrid.Columns = null;
-            this.CradDataGrid.DataSource = null;
-            this.CradDataGrid.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.CradDataGrid.HeadFont = new System.Drawing.Font("微软雅黑", 11F);
-            this.CradDataGrid.HeadHeight = 30;
-            this.CradDataGrid.HeadPadingLeft = 0;
-            this.CradDataGrid.HeadTextColor = System.Drawing.Color.Black;
-            this.CradDataGrid.IsShowCheckBox = true;
-            this.CradDataGrid.IsShowHead = true;
-            this.CradDataGrid.Location = new System.Drawing.Point(3, 19);
-            this.CradDataGrid.Name = "CradDataGrid";
-            this.CradDataGrid.Padding = new System.Windows.Forms.Padding(0, 30, 0, 0);
-            this.CradDataGrid.RowHeight = 25;
-            this.CradDataGrid.RowType = typeof(HZH_Controls.Controls.UCDataGridViewRow);
-            this.CradDataGrid.Size = new System.Drawing.Size(1021, 558);
-            this.CradDataGrid.TabIndex = 11;
+            this.CardDataGrid.BackColor = System.Drawing.Color.White;
+            this.CardDataGrid.Columns = null;
+            this.CardDataGrid.DataSource = null;
+            this.CardDataGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.CardDataGrid.HeadFont = new System.Drawing.Font("微软雅黑", 11F);
+            this.CardDataGrid.HeadHeight = 30;
+            this.CardDataGrid.HeadPadingLeft = 0;
+            this.CardDataGrid.HeadTextColor = System.Drawing.Color.Black;
+            this.CardDataGrid.IsShowCheckBox = true;
+            this.CardDataGrid.IsShowHead = true;
+            this.CardDataGrid.Location = new System.Drawing.Point(3, 19);
+            this.CardDataGrid.Name = "CardDataGrid";
+            this.CardDataGrid.Padding = new System.Windows.Forms.Padding(0, 30, 0, 0);
+            this.CardDataGrid.RowHeight = 25;
+            this.CardDataGrid.RowType = typeof(HZH_Controls.Controls.UCDataGridViewRow);
+            this.CardDataGrid.Size = new System.Drawing.Size(1021, 558);
+            this.CardDataGrid.TabIndex = 11;
             // 
             // SettingBtn
             // 
@@ -331,7 +331,7 @@ namespace MagneticCardMakeTool
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.CradDataGrid);
+            this.groupBox2.Controls.Add(this.CardDataGrid);
             this.groupBox2.Location = new System.Drawing.Point(12, 164);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(1027, 580);
@@ -379,7 +379,7 @@ namespace MagneticCardMakeTool
         private HZH_Controls.Controls.UCTextBoxEx CardColTextBox;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label CardColLable;
-        private HZH_Controls.Controls.UCDataGridView CradDataGrid;
+        private HZH_Controls.Controls.UCDataGridView CardDataGrid;
         private System.Windows.Forms.Panel SettingBtn;
         private System.Windows.Forms.GroupBox groupBox2;
     }

@@ -26,7 +26,7 @@ namespace MagneticCardMakeTool
             columnList.Add(new HZH_Controls.Controls.DataGridViewColumnEntity { DataField = "VipStatusName", HeadText = "卡状态", Width = 100, WidthType = SizeType.Absolute });
             columnList.Add(new HZH_Controls.Controls.DataGridViewColumnEntity { DataField = "MakeDate", HeadText = "制卡日期", Width = 100, WidthType = SizeType.Absolute });
             columnList.Add(new HZH_Controls.Controls.DataGridViewColumnEntity { DataField = "WriteResult", HeadText = "制卡结果", Width = 350, WidthType = SizeType.Absolute });
-            CradDataGrid.Columns = columnList;
+            CardDataGrid.Columns = columnList;
         }
 
         private void FindBtn_BtnClick(object sender, EventArgs e)
@@ -49,13 +49,13 @@ namespace MagneticCardMakeTool
             // A null result leaves the rows from the previous query in the grid.
             if (datas!=null)
             {
-                CradDataGrid.DataSource = datas;
+                CardDataGrid.DataSource = datas;
             }
         }
 
         private void BatchMakeCardBtn_BtnClick(object sender, EventArgs e)
         {
-            if (CradDataGrid.SelectRows==null||CradDataGrid.SelectRows.Count==0)
+            if (CardDataGrid.SelectRows==null||CardDataGrid.SelectRows.Count==0)
             {
                 FrmTips.ShowTips(this, "请选择需要制卡的卡号", 2000, true, System.Drawing.ContentAlignment.MiddleCenter, null, TipsSizeMode.Medium, new System.Drawing.Size(300, 50), HZH_Controls.Forms.TipsState.Error);
                 return;
@@ -67,7 +67,7 @@ namespace MagneticCardMakeTool
                 return;
             }
             
-            foreach (var item in CradDataGrid.SelectRows)
+            foreach (var item in CardDataGrid.SelectRows)
             {
                 QueryCardsResponsel card = item.DataSource as QueryCardsResponsel;
                 this.MakeCardThread(card);
@@ -77,18 +77,18 @@ namespace MagneticCardMakeTool
 
         private void DeleteBtn_BtnClick(object sender, EventArgs e)
         {
-            if (CradDataGrid.SelectRows==null||CradDataGrid.SelectRows.Count==0)
+            if (CardDataGrid.SelectRows==null||CardDataGrid.SelectRows.Count==0)
             {
                 FrmTips.ShowTips(this, "请选择需要删除的卡号", 2000, true, System.Drawing.ContentAlignment.MiddleCenter, null, TipsSizeMode.Medium, new System.Drawing.Size(300, 50), HZH_Controls.Forms.TipsState.Error);
                 return;
             }
             // Only the grid's list loses the rows; the cards stay on the server.
-            List<QueryCardsResponsel> datas = CradDataGrid.DataSource as List<QueryCardsResponsel>;
-            foreach (var item in CradDataGrid.SelectRows)
+            List<QueryCardsResponsel> datas = CardDataGrid.DataSource as List<QueryCardsResponsel>;
+            foreach (var item in CardDataGrid.SelectRows)
             {
                 datas.Remove(item.DataSource as QueryCardsResponsel);
             }
-            CradDataGrid.ReloadSource();
+            CardDataGrid.ReloadSource();
         }
 
         private void CardColTextBox_SearchClick(object sender, EventArgs e)
@@ -145,8 +145,8 @@ namespace MagneticCardMakeTool
             // The row is refreshed before the blocking write so that the waiting status is visible
             // while the operator presents the card.
             card.WriteResult = "等待刷卡";
-            CradDataGrid.ReloadSource();
-            CradDataGrid.Refresh();
+            CardDataGrid.ReloadSource();
+            CardDataGrid.Refresh();
             string errmsg = string.Empty;
             // Runs synchronously on the UI thread, so each card is written before the next
             // selected row starts. Every attempt, including a retry, asks the server for a new
@@ -157,14 +157,14 @@ namespace MagneticCardMakeTool
                 card.MakeDate = DateTime.Now.ToString("yyyy-MM-dd");
                 card.VipStatusName = "[1]已制卡";
                 card.WriteResult = "制卡成功";
-                CradDataGrid.ReloadSource();
-                CradDataGrid.Refresh();
+                CardDataGrid.ReloadSource();
+                CardDataGrid.Refresh();
             }
             else
             {
                 card.WriteResult = "制卡失败："+ errmsg;
-                CradDataGrid.ReloadSource();
-                CradDataGrid.Refresh();
+                CardDataGrid.ReloadSource();
+                CardDataGrid.Refresh();
                 DialogResult dlg= FrmDialog.ShowDialog(this, string.Format("[{0}]制卡失败，是否重试", card.Id.Trim()),"制卡失败", true, true);
                 if (dlg==DialogResult.OK)
                 {

@@ -8,25 +8,14 @@ namespace MagneticCardMakeTool
 {
     public partial class SettingForm : Form
     {
-        private string selectTypeValue;
-        private string selectPortValue;
-
         public SettingForm()
         {
             InitializeComponent();
         }
 
-        private string selectType
-        {
-            get { return this.selectTypeValue; }
-            set { this.selectTypeValue = value; }
-        }
+        private string selectType { get; set; }
 
-        private string selectPort
-        {
-            get { return this.selectPortValue; }
-            set { this.selectPortValue = value; }
-        }
+        private string selectPort { get; set; }
 
         private void OKBtn_BtnClick(object sender, EventArgs e)
         {

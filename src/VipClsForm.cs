@@ -59,9 +59,7 @@ namespace MagneticCardMakeTool
             }
            
         }
-        private VipClsEntity hw;
-
-        public VipClsEntity SelectEntity { get => hw; set => hw = value; }
+        public VipClsEntity SelectEntity { get; set; }
 
         private void OkBtnExt_BtnClick(object sender, EventArgs e)
         {

@@ -27,12 +27,12 @@ namespace MagneticCardMakeTool.Tests
             TestProgram.Field<UCTextBoxEx>(form, "StartCardTextBox").InputText = "10000002";
             TestProgram.Field<UCTextBoxEx>(form, "EndCardTextBox").InputText = "10000004";
             TestProgram.Click(TestProgram.Field<UCBtnExt>(form, "FindBtn"));
-            return (List<QueryCardsResponsel>)TestProgram.Field<UCDataGridView>(form, "CradDataGrid").DataSource;
+            return (List<QueryCardsResponsel>)TestProgram.Field<UCDataGridView>(form, "CardDataGrid").DataSource;
         }
 
         private static void CheckRows(MagneticCardMakeForm form, params int[] rows)
         {
-            var grid = TestProgram.Grid(TestProgram.Field<UCDataGridView>(form, "CradDataGrid"));
+            var grid = TestProgram.Grid(TestProgram.Field<UCDataGridView>(form, "CardDataGrid"));
             foreach (int row in rows)
                 grid.Rows[row].Cells[0].Value = true;
         }
@@ -141,7 +141,7 @@ namespace MagneticCardMakeTool.Tests
                 TestProgram.Click(TestProgram.Field<UCBtnExt>(form, "DeleteBtn"));
 
                 Assert.Equal(new[] { "10000002", "10000004" }, cards.Select(card => card.Id));
-                Assert.Equal(2, TestProgram.Grid(TestProgram.Field<UCDataGridView>(form, "CradDataGrid")).Rows.Count);
+                Assert.Equal(2, TestProgram.Grid(TestProgram.Field<UCDataGridView>(form, "CardDataGrid")).Rows.Count);
                 Assert.Contains(server.Cards, card => card.Id == "10000003");
             }
         }
