@@ -46,26 +46,25 @@ namespace MagneticCardMakeTool.ApiClient
             }
 
             //字典排序，aplha升序
-            var obj = from i in dic
+            var pairs = from i in dic
                       orderby i.Key
                       select string.Format("{0}={1}", i.Key, i.Value);
             //结果拼接
-            string s2 = string.Join("&", obj);
-            //MD5 through算法计算签名
-            return MD5Encrypt(s2);
+            string sortedQuery = string.Join("&", pairs);
+            //MD5算法计算签名
+            return MD5Encrypt(sortedQuery);
         }
 
         /// <summary>
-        /// MD5  through算法
+        /// MD5算法
         /// </summary>
         /// <param name="source"></param>
         /// <returns></returns>
         public static string MD5Encrypt(string source)
         {
-            string sourceStr = source;
             string md5Str = "";
             MD5 md5 = MD5.Create();
-            byte[] sourceByte = md5.ComputeHash(Encoding.UTF8.GetBytes(sourceStr));
+            byte[] sourceByte = md5.ComputeHash(Encoding.UTF8.GetBytes(source));
             // Each byte is written with "X" and no leading zero, so 0x0A becomes "A" and the
             // result is 16 to 32 upper-case characters.
             for (int i = 0; i < sourceByte.Length; i++)
